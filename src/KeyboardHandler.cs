@@ -1,0 +1,7 @@
+namespace Privotec.Interface
+{
+    /// <summary>
+    /// Gets the keyboard elf result without a sender.
+    /// </summary>
+    public delegate void KeyboardHandler(KeyboardElfResultCastArgs args);
+}
