@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Media;
 using Privotec.Core;
 using Privotec.UI;
-using Privotec.Api.Quotes;
 
 namespace Privotec.Interface
 {

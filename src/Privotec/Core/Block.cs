@@ -1,0 +1,9 @@
+namespace Privotec.Core
+{
+    /// <summary>
+    /// A block (a group of contracts).
+    /// </summary>
+    public class Block
+    {
+    }
+}
