@@ -171,11 +171,11 @@ namespace Privotec.Interface
             double result = 0;
             int index = 0;
 
-            // Only the first range is used. A value below min gives 0. A value above max gives 1
-            // only when exactly one range exists.
-            if (ranges.Count > 0)
+            // Each range in turn adds its width. A value inside a range gives its offset plus the
+            // widths below it; a value above the last range gives 1, and one below the first or in
+            // a gap between ranges gives 0.
+            foreach (var range in ranges)
             {
-                var range = ranges[0];
                 var min = range.min;
                 var max = range.max;
 

@@ -19,6 +19,18 @@ namespace Privotec.Interface.Tests
         }
 
         [Fact]
+        public void Stacked_ranges_convert_value_to_ratio_and_back()
+        {
+            var axis = new NumericAxis();
+            axis.ranges.Add(new AxisRange<double>(0, 10));
+            axis.ranges.Add(new AxisRange<double>(20, 30));
+
+            Assert.Equal(0.75, axis.ConvertValueToRatio(25), 10);
+            Assert.Equal(25, axis.ConvertRatioToValue(0.75), 10);
+            Assert.Equal(1, axis.ConvertValueToRatio(35), 10);
+        }
+
+        [Fact]
         public void ConvertRatioToPrice_follows_the_axis_value_type()
         {
             var percent = new NumericAxis { axisYType = YAxisValueType.Percentage, baseValueForPercent = 10 };
