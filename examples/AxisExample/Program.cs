@@ -11,9 +11,14 @@ namespace AxisExample
     {
         static readonly DateTime Day = new DateTime(2026, 12, 14);
 
+        static DateTime At(string time)
+        {
+            return Day + TimeSpan.Parse(time);
+        }
+
         static TradeTimeSpan Session(string start, string stop)
         {
-            return new TradeTimeSpan { start = Day + TimeSpan.Parse(start), stop = Day + TimeSpan.Parse(stop) };
+            return new TradeTimeSpan { start = At(start), stop = At(stop) };
         }
 
         public static void Main()
@@ -24,8 +29,8 @@ namespace AxisExample
                 Session("09:00", "10:15"), Session("10:30", "11:30"), Session("13:30", "15:00")
             });
             Console.WriteLine("trading minutes: {0}", minutes.get_count());
-            Console.WriteLine("index of 10:30: {0}", minutes.value_to_index(Day + TimeSpan.Parse("10:30")));
-            Console.WriteLine("minute after 10:15: {0:HH:mm}", minutes.GetPerNextDate(Day + TimeSpan.Parse("10:15"), 1));
+            Console.WriteLine("index of 10:30: {0}", minutes.value_to_index(At("10:30")));
+            Console.WriteLine("minute after 10:15: {0:HH:mm}", minutes.GetPerNextDate(At("10:15"), 1));
 
             var prices = new NumericAxis();
             prices.set_single_range(3000, 3200);

@@ -13,7 +13,7 @@ namespace Privotec.Interface.Tests
 
         static TradeTimeSpan Span(int h1, int m1, int h2, int m2)
         {
-            return new TradeTimeSpan { start = Day.AddHours(h1).AddMinutes(m1), stop = Day.AddHours(h2).AddMinutes(m2) };
+            return new TradeTimeSpan { start = At(h1, m1), stop = At(h2, m2) };
         }
 
         static DateTime At(int h, int m)
