@@ -31,8 +31,13 @@ namespace Privotec.Interface
 	            if (points.Count <= 0)
 	                return 0;
 
-	            // NaN counts as 0 here, so values -3 and NaN give a highest of 0.
-	            return points.Max((cp) => double.IsNaN(cp.value) ? 0 : cp.value);
+	            // NaN is mapped to double.MinValue so it never wins. If every value is NaN, the
+	            // result falls back to 0.
+	            double max = points.Max((cp) => double.IsNaN(cp.value) ? double.MinValue : cp.value);
+	            if (max == double.MinValue)
+	                max = 0;
+
+	            return max;
 	        }
 	    }
 

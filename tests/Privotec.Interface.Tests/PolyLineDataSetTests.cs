@@ -20,7 +20,9 @@ namespace Privotec.Interface.Tests
             var set = Of(2, double.NaN, -3, 4);
             Assert.Equal(4, set.highest);
             Assert.Equal(-3, set.lowest);
+            Assert.Equal(-2, Of(double.NaN, -3, -2).highest);
 
+            Assert.Equal(0, Of(double.NaN, double.NaN).highest);
             Assert.Equal(0, Of(double.NaN, double.NaN).lowest);
         }
 
