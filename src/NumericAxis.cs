@@ -30,14 +30,14 @@ namespace Privotec.Interface
             }
             
             // With several ranges, each takes a share of 0 to 1 in proportion to its width.
-            double max1 = ranges[0].min;
-            double max2 = ranges[ranges.Count - 1].max;
+            double first_min = ranges[0].min;
+            double last_max = ranges[ranges.Count - 1].max;
 
             #region 特殊情况处理。比如ratio是0,和1 时的特殊情况。在做正常运算。
             if (ratio < 0.0001 && ratio > -0.0001)
-                return max1;
+                return first_min;
             if (ratio < 1.0001 && ratio > 0.9999)
-                return max2;
+                return last_max;
             #endregion
 
             double total_height = 0;
@@ -50,32 +50,31 @@ namespace Privotec.Interface
                 distance_list.Add(dis);
             }
 
-            double result = 0;
             double last = 0;
-            double begin = 0;
+            double segment_end = 0;
             int index = 0;
-            int plenty_count = 0;
+            int range_index = 0;
             // Example: ranges 0 to 10 and 20 to 30 with ratio 0.75. The total is 20, and the
             // second segment covers 0.5 to 1. r = 15 - 10 = 5, so the result is 20 + 5 = 25. A
             // ratio outside every segment returns 0.
             foreach (var dis in distance_list)
             {
                 var hei = dis / total_height;
-                begin = last + hei;
-                if (ratio > last && ratio <= begin)
+                segment_end = last + hei;
+                if (ratio > last && ratio <= segment_end)
                 {
                     var r = total_height * ratio;
                     for (; index > 0; index--)
                     {
                         r -= distance_list[index - 1];
                     }
-                    return (ranges[plenty_count].min + r);
+                    return (ranges[range_index].min + r);
                 }
                 last += hei;
                 index++;
-                plenty_count++;
+                range_index++;
             }
-            return result;
+            return 0;
         }
 
         //根据比例，进行转换，按当前基准价的原则进行价格的转换。
@@ -196,7 +195,7 @@ namespace Privotec.Interface
 
             // A zero-width range returns 0 instead of dividing by zero.
             if (distance_sum == 0)
-                return distance_sum;
+                return 0;
 
             return result / distance_sum;
         }
