@@ -172,7 +172,6 @@ namespace Privotec.Interface
             result.Insert(0, 0);
             foreach (var d in user_layout)
                 result.Add(d / sum);
-            user_layout = result;
             return result;
         }
         

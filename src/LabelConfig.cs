@@ -58,8 +58,6 @@ namespace Privotec.Interface
             fontsize = Theme.Fonts[FontSizeKey];
             ValueColor = color;
             ValueFormat = format;
-            is_show_tip = this.is_show_tip;
-            bold_font = this.bold_font;
             this.field_name_color = field_name_color;
             ForceSetWidth = forceSetWidth;
         }
