@@ -126,7 +126,7 @@ namespace Privotec.Interface
         /// Appends to the existing scales, then sorts and drops duplicate minutes. Overlapping
         /// spans and repeated calls therefore keep scales ascending and unique.
         /// </summary>
-        public void SetTradeSessionCollectionNoClear(Core.TradeTimeSpanCollection trade_time_spans)
+        public void SetTradeSessionCollectionNoClear(TradeTimeSpanCollection trade_time_spans)
         {
             foreach (var trade_time_span in trade_time_spans)
             {
@@ -137,7 +137,7 @@ namespace Privotec.Interface
                 }
             }
 
-            var dts= (scales.OrderBy(f => f).Distinct()).ToList();
+            var dts= scales.OrderBy(f => f).Distinct().ToList();
             scales.Clear();
             foreach(var dt in dts)
             {

@@ -9,7 +9,7 @@ namespace Privotec.Interface
     /// </summary>
     public class FloatWindowDataSet
     {
-        public System.DateTime date_time;
+        public DateTime date_time;
         public double lastest_price;
         public double rise_and_fall;
         public double rise_precent;
