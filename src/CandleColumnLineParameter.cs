@@ -11,11 +11,11 @@ namespace Privotec.Interface
         public Rect plot_area;
         public List<ColumnDataSet> seriesDatas = new List<ColumnDataSet>();
         /// <summary>
-        /// These match the CandleLineDataSet defaults of width 5, interval 2 and the shared left
+        /// Like CandleLineDataSet, these start at the ChartHelpers default width, interval and left
         /// margin.
         /// </summary>
-        public double stickWidth = 5.0;//矩形宽度
-        public double stickInterval = 2.0;//矩形间隔
+        public double stickWidth = ChartHelpers.DefualtStickWidth;//矩形宽度
+        public double stickInterval = ChartHelpers.DefualtInterval;//矩形间隔
         public double LineWidth = 5.0;
         public double leftDefaultMargin = ChartHelpers.KlineDefaultMargin; //起始边距
         public NumericAxis axis_y;

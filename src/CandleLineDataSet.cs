@@ -16,8 +16,8 @@ namespace Privotec.Interface
         /// highest and lowest scan this whole list on every read.
         /// </summary>
         public List<CandlePoint> points = new List<CandlePoint>();
-        public double stickWidth { get; set; } = 5;
-        public double stickInterval { get; set; } = 2;
+        public double stickWidth { get; set; } = ChartHelpers.DefualtStickWidth;
+        public double stickInterval { get; set; } = ChartHelpers.DefualtInterval;
         public double leftDefaultMargin { get; set; } = ChartHelpers.KlineDefaultMargin;
         public double pre_close;
 
