@@ -25,8 +25,7 @@ namespace Privotec.Interface
             {
                 // Linear case: range 10 to 20 with ratio 0.25 gives 12.5.
                 var range = ranges.First();
-                var max = range.max;
-                return range.min + (max - range.min) * ratio;
+                return range.min + (range.max - range.min) * ratio;
             }
             
             // With several ranges, each takes a share of 0 to 1 in proportion to its width.
@@ -44,8 +43,7 @@ namespace Privotec.Interface
             List<double> distance_list = new List<double>();
             foreach (var r in ranges)
             {
-                var min = r.min;
-                var dis = r.max - min;
+                var dis = r.max - r.min;
                 total_height += dis;
                 distance_list.Add(dis);
             }
